@@ -1,0 +1,740 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+
+namespace LansaLio
+{
+    /// <summary>
+    /// The provider creates one sink per subscribed handler and advises each sink on the connection
+    /// point by itself. Each sink has exactly one delegate field set and leaves the others null.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ClassInterfaceAttribute(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    public sealed class _IAxisMediaControlEvents_SinkHelper : _IAxisMediaControlEvents
+    {
+        /// <summary>
+        /// The fields are public so the provider can assign the single handler after Advise and
+        /// compare it during removal.
+        /// </summary>
+        public _IAxisMediaControlEvents_OnJoyUpEventHandler m_OnJoyUpDelegate;
+        public _IAxisMediaControlEvents_OnJoyDownEventHandler m_OnJoyDownDelegate;
+        public _IAxisMediaControlEvents_OnStatusChangeEventHandler m_OnStatusChangeDelegate;
+        public _IAxisMediaControlEvents_OnMouseMoveEventHandler m_OnMouseMoveDelegate;
+        public _IAxisMediaControlEvents_OnMouseUpEventHandler m_OnMouseUpDelegate;
+        public _IAxisMediaControlEvents_OnMouseDownEventHandler m_OnMouseDownDelegate;
+        public _IAxisMediaControlEvents_OnDoubleClickEventHandler m_OnDoubleClickDelegate;
+        public _IAxisMediaControlEvents_OnClickEventHandler m_OnClickDelegate;
+        public _IAxisMediaControlEvents_OnNewImageEventHandler m_OnNewImageDelegate;
+        public _IAxisMediaControlEvents_OnErrorEventHandler m_OnErrorDelegate;
+
+        /// <summary>
+        /// Holds the cookie returned by Advise; Unadvise needs this exact value to detach the sink.
+        /// </summary>
+        public int m_dwCookie;
+
+        /// <summary>
+        /// Forwards only when this sink's delegate is set. On a sink built for a different event
+        /// the field is null and the call does nothing. Arguments pass through in order without
+        /// interpretation.
+        /// </summary>
+        public void OnJoyUp(int a)
+        {
+            if ((m_OnJoyUpDelegate != null))
+            {
+                m_OnJoyUpDelegate(a);
+            }
+        }
+
+        public void OnJoyDown(int a)
+        {
+            if ((m_OnJoyDownDelegate != null))
+            {
+                m_OnJoyDownDelegate(a);
+            }
+        }
+
+        public void OnStatusChange(int a, int b)
+        {
+            if ((m_OnStatusChangeDelegate != null))
+            {
+                m_OnStatusChangeDelegate(a, b);
+            }
+        }
+
+        public void OnMouseMove(int a, int b, int c, int d)
+        {
+            if ((m_OnMouseMoveDelegate != null))
+            {
+                m_OnMouseMoveDelegate(a, b, c, d);
+            }
+        }
+
+        public void OnMouseUp(int a, int b, int c, int d)
+        {
+            if ((m_OnMouseUpDelegate != null))
+            {
+                m_OnMouseUpDelegate(a, b, c, d);
+            }
+        }
+
+        public void OnMouseDown(int a, int b, int c, int d)
+        {
+            if ((m_OnMouseDownDelegate != null))
+            {
+                m_OnMouseDownDelegate(a, b, c, d);
+            }
+        }
+
+        public void OnDoubleClick(int a, int b, int c, int d)
+        {
+            if ((m_OnDoubleClickDelegate != null))
+            {
+                m_OnDoubleClickDelegate(a, b, c, d);
+            }
+        }
+
+        public void OnClick(int a, int b)
+        {
+            if ((m_OnClickDelegate != null))
+            {
+                m_OnClickDelegate(a, b);
+            }
+        }
+
+        /// <summary>
+        /// Carries no arguments; the handler only learns that the event occurred.
+        /// </summary>
+        public void OnNewImage()
+        {
+            if ((m_OnNewImageDelegate != null))
+            {
+                m_OnNewImageDelegate();
+            }
+        }
+
+        /// <summary>
+        /// The number and text reach the handler exactly as the component supplies them.
+        /// </summary>
+        public void OnError(int a, string b)
+        {
+            if ((m_OnErrorDelegate != null))
+            {
+                m_OnErrorDelegate(a, b);
+            }
+        }
+
+        /// <summary>
+        /// Internal, so only code in this assembly can create sinks. A new sink is not yet advised
+        /// (cookie zero) and has no handlers.
+        /// </summary>
+        internal _IAxisMediaControlEvents_SinkHelper()
+        {
+            this.m_dwCookie = 0;
+            this.m_OnJoyUpDelegate = null;
+            this.m_OnJoyDownDelegate = null;
+            this.m_OnStatusChangeDelegate = null;
+            this.m_OnMouseMoveDelegate = null;
+            this.m_OnMouseUpDelegate = null;
+            this.m_OnMouseDownDelegate = null;
+            this.m_OnDoubleClickDelegate = null;
+            this.m_OnClickDelegate = null;
+            this.m_OnNewImageDelegate = null;
+            this.m_OnErrorDelegate = null;
+        }
+    }
+
+    /// <summary>
+    /// Implements add and remove for every event by giving each handler its own sink on one shared
+    /// connection point. The first add creates the connection point and sink list, and removing the
+    /// last sink drops them again.
+    /// </summary>
+    internal sealed class _IAxisMediaControlEvents_EventProvider : LansaLio._IAxisMediaControlEvents_Event, System.IDisposable
+    {
+        /// <summary>
+        /// Set by the constructor and used only in Init to look up the event connection point.
+        /// </summary>
+        private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+        /// <summary>
+        /// Holds every advised sink in add order; each remove searches it from the front.
+        /// </summary>
+        private ArrayList m_aEventSinkHelpers;
+        private UCOMIConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// Runs under the lock when no connection point is held. It replaces the sink list with an
+        /// empty one, so it must run only while no sinks are advised.
+        /// </summary>
+        private void Init()
+        {
+            UCOMIConnectionPoint tmpConnectionPoint = null;
+            // Interface id of the event interface whose connection point is requested. The bytes
+            // must match the component's event interface, or the lookup fails.
+            Guid tmpIID = new Guid(new byte[] { 0x4D, 0xC7, 0x97, 9, 0xCE, 0x3A, 0x31, 0x4F, 0x99, 0xEC, 0x47, 0xBC, 0x52, 0x5E, 0x23, 130 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
+            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(tmpConnectionPoint));
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_OnJoyUp(_IAxisMediaControlEvents_OnJoyUpEventHandler value)
+        {
+            // Every add and remove locks this same provider instance, so the list, the connection
+            // point and the cookies change together.
+            lock (this)
+            {
+                // The first subscription after construction or after the last removal sets up the
+                // connection point again.
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                // Advise returns the cookie, which is stored on the sink so the matching remove
+                // can Unadvise that sink.
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                // The handler is assigned after Advise; until then the sink's null check turns any
+                // callback into a no-op.
+                tmpNewSink.m_OnJoyUpDelegate = value;
+                // Adding the same handler twice creates two sinks, so it runs twice per event and
+                // needs two removes.
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnJoyUp(_IAxisMediaControlEvents_OnJoyUpEventHandler value)
+        {
+            lock (this)
+            {
+                // Holds the full count, read once before the loop. The loop stops at the first
+                // match, so RemoveAt never shifts an index the loop still uses.
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                // With an empty list nothing happens, and a handler that is never matched also
+                // leaves everything unchanged.
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        // Only a sink whose OnJoyUp delegate equals the given one is a candidate;
+                        // sinks for other events have this field null and are skipped.
+                        if (((tmpSink.m_OnJoyUpDelegate != null) 
+                                    && tmpSink.m_OnJoyUpDelegate.Equals(value)))
+                        {
+                            // Only the first match is removed and unadvised; later duplicates stay
+                            // advised.
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            // If other sinks existed before this removal, the connection point is
+                            // still in use and is kept.
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            // The removed sink was the last one, so the connection point's COM
+                            // reference is released. Both fields are cleared so the next add runs
+                            // Init again.
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Follows the same steps as add_OnJoyUp, filling only the joystick-down field of a new
+        /// sink.
+        /// </summary>
+        public void add_OnJoyDown(_IAxisMediaControlEvents_OnJoyDownEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                // remove_OnJoyDown matches on this field alone, so this handler can only be
+                // removed through that method.
+                tmpNewSink.m_OnJoyDownDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnJoyDown(_IAxisMediaControlEvents_OnJoyDownEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        if (((tmpSink.m_OnJoyDownDelegate != null) 
+                                    && tmpSink.m_OnJoyDownDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// A status-change handler gets its own sink, even when other events share the same
+        /// connection point.
+        /// </summary>
+        public void add_OnStatusChange(_IAxisMediaControlEvents_OnStatusChangeEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                tmpNewSink.m_OnStatusChangeDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnStatusChange(_IAxisMediaControlEvents_OnStatusChangeEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        // Sinks created for other events have a null status-change delegate and
+                        // never match here.
+                        if (((tmpSink.m_OnStatusChangeDelegate != null) 
+                                    && tmpSink.m_OnStatusChangeDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Each mouse-move subscription adds a separate advised sink. With many sinks, the
+        /// component calls every one of them on every event.
+        /// </summary>
+        public void add_OnMouseMove(_IAxisMediaControlEvents_OnMouseMoveEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                tmpNewSink.m_OnMouseMoveDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnMouseMove(_IAxisMediaControlEvents_OnMouseMoveEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        if (((tmpSink.m_OnMouseMoveDelegate != null) 
+                                    && tmpSink.m_OnMouseMoveDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Mouse-up handlers are stored in their own sink field and use the same add-order lookup
+        /// as the other events.
+        /// </summary>
+        public void add_OnMouseUp(_IAxisMediaControlEvents_OnMouseUpEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                tmpNewSink.m_OnMouseUpDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnMouseUp(_IAxisMediaControlEvents_OnMouseUpEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        if (((tmpSink.m_OnMouseUpDelegate != null) 
+                                    && tmpSink.m_OnMouseUpDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Mouse-down subscription; Advise must succeed before the sink enters the list, otherwise
+        /// the list would hold a sink with no valid cookie.
+        /// </summary>
+        public void add_OnMouseDown(_IAxisMediaControlEvents_OnMouseDownEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                tmpNewSink.m_OnMouseDownDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnMouseDown(_IAxisMediaControlEvents_OnMouseDownEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        if (((tmpSink.m_OnMouseDownDelegate != null) 
+                                    && tmpSink.m_OnMouseDownDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Double-click handlers follow the same one-sink-per-handler rule.
+        /// </summary>
+        public void add_OnDoubleClick(_IAxisMediaControlEvents_OnDoubleClickEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                tmpNewSink.m_OnDoubleClickDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnDoubleClick(_IAxisMediaControlEvents_OnDoubleClickEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        if (((tmpSink.m_OnDoubleClickDelegate != null) 
+                                    && tmpSink.m_OnDoubleClickDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Click handlers receive two values, passed through by the sink without change.
+        /// </summary>
+        public void add_OnClick(_IAxisMediaControlEvents_OnClickEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                tmpNewSink.m_OnClickDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnClick(_IAxisMediaControlEvents_OnClickEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        if (((tmpSink.m_OnClickDelegate != null) 
+                                    && tmpSink.m_OnClickDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// New-image handlers take no arguments, so the sink only forwards the call.
+        /// </summary>
+        public void add_OnNewImage(_IAxisMediaControlEvents_OnNewImageEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                tmpNewSink.m_OnNewImageDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnNewImage(_IAxisMediaControlEvents_OnNewImageEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        if (((tmpSink.m_OnNewImageDelegate != null) 
+                                    && tmpSink.m_OnNewImageDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Error handlers get the code and text exactly as the component reports them.
+        /// </summary>
+        public void add_OnError(_IAxisMediaControlEvents_OnErrorEventHandler value)
+        {
+            lock (this)
+            {
+                if ((this.m_ConnectionPoint == null))
+                {
+                    this.Init();
+                }
+                _IAxisMediaControlEvents_SinkHelper tmpNewSink = new _IAxisMediaControlEvents_SinkHelper();
+                int tmpCookie;
+                this.m_ConnectionPoint.Advise(tmpNewSink, out tmpCookie);
+                tmpNewSink.m_dwCookie = tmpCookie;
+                tmpNewSink.m_OnErrorDelegate = value;
+                this.m_aEventSinkHelpers.Add(tmpNewSink);
+            }
+        }
+
+        public void remove_OnError(_IAxisMediaControlEvents_OnErrorEventHandler value)
+        {
+            lock (this)
+            {
+                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpIndex = 0;
+                if ((0 < tmpCountMinusOne))
+                {
+                    do
+                    {
+                        _IAxisMediaControlEvents_SinkHelper tmpSink = ((_IAxisMediaControlEvents_SinkHelper)(this.m_aEventSinkHelpers[tmpIndex]));
+                        if (((tmpSink.m_OnErrorDelegate != null) 
+                                    && tmpSink.m_OnErrorDelegate.Equals(value)))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
+                            this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
+                            if ((1 < tmpCountMinusOne))
+                            {
+                                break;
+                            }
+                            System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                            this.m_ConnectionPoint = null;
+                            this.m_aEventSinkHelpers = null;
+                            break;
+                        }
+                        tmpIndex = (tmpIndex + 1);
+                    }
+                    while ((tmpIndex < tmpCountMinusOne));
+                }
+            }
+        }
+
+        /// <summary>
+        /// The constructor only stores the container; no connection point is looked up until the
+        /// first add. The cast throws InvalidCastException if the object does not implement
+        /// UCOMIConnectionPointContainer.
+        /// </summary>
+        public _IAxisMediaControlEvents_EventProvider(object ConnectionPointContainerObj)
+        {
+            this.m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(ConnectionPointContainerObj));
+        }
+
+        public void Dispose()
+        {
+        }
+    }
+}
