@@ -69,5 +69,25 @@ namespace LansaLio
 
         [global::System.Runtime.InteropServices.DispIdAttribute(125)]
         public virtual extern void StopTransmitMedia();
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnErrorEventHandler OnError;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnNewImageEventHandler OnNewImage;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnClickEventHandler OnClick;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnDoubleClickEventHandler OnDoubleClick;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnMouseDownEventHandler OnMouseDown;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnMouseUpEventHandler OnMouseUp;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnMouseMoveEventHandler OnMouseMove;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnStatusChangeEventHandler OnStatusChange;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnJoyDownEventHandler OnJoyDown;
+
+        public virtual extern event global::LansaLio._IAxisMediaControlEvents_OnJoyUpEventHandler OnJoyUp;
     }
 }

@@ -1,52 +1,42 @@
 namespace LansaLio {
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnStatusChangeEventHandler(int theNewStatus, int theOldStatus);
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnNewImageEventHandler();
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnClickEventHandler([System.Runtime.InteropServices.In()] int X, [System.Runtime.InteropServices.In()] int Y);
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnDoubleClickEventHandler(int nButton, int nShiftState, int fX, int fY);
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnJoyDownEventHandler(int nButton);
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnJoyUpEventHandler(int nButton);
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnMouseDownEventHandler(int nButton, int nShiftState, int fX, int fY);
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnMouseMoveEventHandler(int nButton, int nShiftState, int fX, int fY);
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnMouseUpEventHandler(int nButton, int nShiftState, int fX, int fY);
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(16)))]
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
     public delegate void _IAxisMediaControlEvents_OnErrorEventHandler(int theErrorCode, [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string theErrorInfo);
 
@@ -161,5 +151,27 @@ namespace LansaLio {
         [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         void OnJoyUp(int nButton);
+    }
+
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(_IAxisMediaControlEvents), typeof(_IAxisMediaControlEvents_EventProvider))]
+    [System.Runtime.InteropServices.ComVisibleAttribute(false)]
+    public interface _IAxisMediaControlEvents_Event {
+        
+        event _IAxisMediaControlEvents_OnErrorEventHandler OnError;
+        event _IAxisMediaControlEvents_OnNewImageEventHandler OnNewImage;
+        event _IAxisMediaControlEvents_OnClickEventHandler OnClick;
+        event _IAxisMediaControlEvents_OnDoubleClickEventHandler OnDoubleClick;
+        event _IAxisMediaControlEvents_OnMouseDownEventHandler OnMouseDown;
+        event _IAxisMediaControlEvents_OnMouseUpEventHandler OnMouseUp;
+        event _IAxisMediaControlEvents_OnMouseMoveEventHandler OnMouseMove;
+        event _IAxisMediaControlEvents_OnStatusChangeEventHandler OnStatusChange;
+        event _IAxisMediaControlEvents_OnJoyDownEventHandler OnJoyDown;
+        event _IAxisMediaControlEvents_OnJoyUpEventHandler OnJoyUp;
+    }
+
+    [System.Runtime.InteropServices.ComImport()]
+    [System.Runtime.InteropServices.GuidAttribute("19722801-5830-4EC4-BD69-C3CF70776E0E")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(AxisMediaControlClass))]
+    public interface AxisMediaControl : IAxisMediaControl, _IAxisMediaControlEvents_Event {
     }
 }

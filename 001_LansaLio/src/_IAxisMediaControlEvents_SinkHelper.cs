@@ -736,5 +736,65 @@ namespace LansaLio
         public void Dispose()
         {
         }
+
+        event _IAxisMediaControlEvents_OnErrorEventHandler LansaLio._IAxisMediaControlEvents_Event.OnError
+        {
+            add { this.add_OnError(value); }
+            remove { this.remove_OnError(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnNewImageEventHandler LansaLio._IAxisMediaControlEvents_Event.OnNewImage
+        {
+            add { this.add_OnNewImage(value); }
+            remove { this.remove_OnNewImage(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnClickEventHandler LansaLio._IAxisMediaControlEvents_Event.OnClick
+        {
+            add { this.add_OnClick(value); }
+            remove { this.remove_OnClick(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnDoubleClickEventHandler LansaLio._IAxisMediaControlEvents_Event.OnDoubleClick
+        {
+            add { this.add_OnDoubleClick(value); }
+            remove { this.remove_OnDoubleClick(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnMouseDownEventHandler LansaLio._IAxisMediaControlEvents_Event.OnMouseDown
+        {
+            add { this.add_OnMouseDown(value); }
+            remove { this.remove_OnMouseDown(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnMouseUpEventHandler LansaLio._IAxisMediaControlEvents_Event.OnMouseUp
+        {
+            add { this.add_OnMouseUp(value); }
+            remove { this.remove_OnMouseUp(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnMouseMoveEventHandler LansaLio._IAxisMediaControlEvents_Event.OnMouseMove
+        {
+            add { this.add_OnMouseMove(value); }
+            remove { this.remove_OnMouseMove(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnStatusChangeEventHandler LansaLio._IAxisMediaControlEvents_Event.OnStatusChange
+        {
+            add { this.add_OnStatusChange(value); }
+            remove { this.remove_OnStatusChange(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnJoyDownEventHandler LansaLio._IAxisMediaControlEvents_Event.OnJoyDown
+        {
+            add { this.add_OnJoyDown(value); }
+            remove { this.remove_OnJoyDown(value); }
+        }
+
+        event _IAxisMediaControlEvents_OnJoyUpEventHandler LansaLio._IAxisMediaControlEvents_Event.OnJoyUp
+        {
+            add { this.add_OnJoyUp(value); }
+            remove { this.remove_OnJoyUp(value); }
+        }
     }
 }
