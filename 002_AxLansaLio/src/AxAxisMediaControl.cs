@@ -13,10 +13,8 @@ namespace AxLansaLio
     {
         private AxHost.ConnectionPointCookie cookie;
 
-        /// <summary>
-        /// Several names match methods of Control (OnClick, OnMouseDown, ...); these events hide
-        /// them by name only, and Control keeps calling its own methods.
-        /// </summary>
+        // Several names match methods of Control (OnClick, OnMouseDown, ...); these events hide
+        // them by name only, and Control keeps calling its own methods.
         public event _IAxisMediaControlEvents_OnJoyUpEventHandler OnJoyUp;
         public event _IAxisMediaControlEvents_OnJoyDownEventHandler OnJoyDown;
         public event _IAxisMediaControlEvents_OnStatusChangeEventHandler OnStatusChange;
