@@ -39,6 +39,7 @@ public class EventProviderTests
     public void RemovingAHandlerUnadvisesOneOfItsSinksOnly()
     {
         var events = Events();
+        events.OnJoyUp -= button => calls.Add("never added");
         _IAxisMediaControlEvents_OnClickEventHandler first = (x, y) => calls.Add("first");
         _IAxisMediaControlEvents_OnClickEventHandler second = (x, y) => calls.Add("second");
         events.OnClick += first;

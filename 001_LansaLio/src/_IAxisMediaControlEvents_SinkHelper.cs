@@ -207,10 +207,11 @@ namespace LansaLio
             {
                 // Holds the full count, read once before the loop. The loop stops at the first
                 // match, so RemoveAt never shifts an index the loop still uses.
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                // With an empty list nothing happens, and a handler that is never matched also
-                // leaves everything unchanged.
+                // With no list (before the first add or after the last remove) or an empty one,
+                // nothing happens, and a handler that is never matched also leaves everything
+                // unchanged.
                 if ((0 < tmpCountMinusOne))
                 {
                     do
@@ -273,7 +274,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
@@ -326,7 +327,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
@@ -381,7 +382,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
@@ -434,7 +435,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
@@ -487,7 +488,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
@@ -539,7 +540,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
@@ -591,7 +592,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
@@ -643,7 +644,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
@@ -695,7 +696,7 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = this.m_aEventSinkHelpers.Count;
+                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 if ((0 < tmpCountMinusOne))
                 {
