@@ -36,67 +36,67 @@ namespace LansaLio
         /// the field is null and the call does nothing. Arguments pass through in order without
         /// interpretation.
         /// </summary>
-        public void OnJoyUp(int a)
+        public void OnJoyUp(int nButton)
         {
             if ((m_OnJoyUpDelegate != null))
             {
-                m_OnJoyUpDelegate(a);
+                m_OnJoyUpDelegate(nButton);
             }
         }
 
-        public void OnJoyDown(int a)
+        public void OnJoyDown(int nButton)
         {
             if ((m_OnJoyDownDelegate != null))
             {
-                m_OnJoyDownDelegate(a);
+                m_OnJoyDownDelegate(nButton);
             }
         }
 
-        public void OnStatusChange(int a, int b)
+        public void OnStatusChange(int theNewStatus, int theOldStatus)
         {
             if ((m_OnStatusChangeDelegate != null))
             {
-                m_OnStatusChangeDelegate(a, b);
+                m_OnStatusChangeDelegate(theNewStatus, theOldStatus);
             }
         }
 
-        public void OnMouseMove(int a, int b, int c, int d)
+        public void OnMouseMove(int nButton, int nShiftState, int fX, int fY)
         {
             if ((m_OnMouseMoveDelegate != null))
             {
-                m_OnMouseMoveDelegate(a, b, c, d);
+                m_OnMouseMoveDelegate(nButton, nShiftState, fX, fY);
             }
         }
 
-        public void OnMouseUp(int a, int b, int c, int d)
+        public void OnMouseUp(int nButton, int nShiftState, int fX, int fY)
         {
             if ((m_OnMouseUpDelegate != null))
             {
-                m_OnMouseUpDelegate(a, b, c, d);
+                m_OnMouseUpDelegate(nButton, nShiftState, fX, fY);
             }
         }
 
-        public void OnMouseDown(int a, int b, int c, int d)
+        public void OnMouseDown(int nButton, int nShiftState, int fX, int fY)
         {
             if ((m_OnMouseDownDelegate != null))
             {
-                m_OnMouseDownDelegate(a, b, c, d);
+                m_OnMouseDownDelegate(nButton, nShiftState, fX, fY);
             }
         }
 
-        public void OnDoubleClick(int a, int b, int c, int d)
+        public void OnDoubleClick(int nButton, int nShiftState, int fX, int fY)
         {
             if ((m_OnDoubleClickDelegate != null))
             {
-                m_OnDoubleClickDelegate(a, b, c, d);
+                m_OnDoubleClickDelegate(nButton, nShiftState, fX, fY);
             }
         }
 
-        public void OnClick(int a, int b)
+        public void OnClick(int X, int Y)
         {
             if ((m_OnClickDelegate != null))
             {
-                m_OnClickDelegate(a, b);
+                m_OnClickDelegate(X, Y);
             }
         }
 
@@ -114,11 +114,11 @@ namespace LansaLio
         /// <summary>
         /// The number and text reach the handler exactly as the component supplies them.
         /// </summary>
-        public void OnError(int a, string b)
+        public void OnError(int theErrorCode, string theErrorInfo)
         {
             if ((m_OnErrorDelegate != null))
             {
-                m_OnErrorDelegate(a, b);
+                m_OnErrorDelegate(theErrorCode, theErrorInfo);
             }
         }
 
