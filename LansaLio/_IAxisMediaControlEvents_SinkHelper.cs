@@ -207,12 +207,12 @@ namespace LansaLio
             {
                 // Holds the full count, read once before the loop. The loop stops at the first
                 // match, so RemoveAt never shifts an index the loop still uses.
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
                 // With no list (before the first add or after the last remove) or an empty one,
                 // nothing happens, and a handler that is never matched also leaves everything
                 // unchanged.
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -228,7 +228,7 @@ namespace LansaLio
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
                             // If other sinks existed before this removal, the connection point is
                             // still in use and is kept.
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -242,7 +242,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -274,9 +274,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -286,7 +286,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -297,7 +297,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -327,9 +327,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -341,7 +341,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -352,7 +352,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -382,9 +382,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -394,7 +394,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -405,7 +405,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -435,9 +435,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -447,7 +447,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -458,7 +458,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -488,9 +488,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -500,7 +500,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -511,7 +511,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -540,9 +540,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -552,7 +552,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -563,7 +563,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -592,9 +592,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -604,7 +604,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -615,7 +615,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -644,9 +644,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -656,7 +656,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -667,7 +667,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
@@ -696,9 +696,9 @@ namespace LansaLio
         {
             lock (this)
             {
-                int tmpCountMinusOne = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
+                int tmpCount = ((this.m_aEventSinkHelpers == null) ? 0 : this.m_aEventSinkHelpers.Count);
                 int tmpIndex = 0;
-                if ((0 < tmpCountMinusOne))
+                if ((0 < tmpCount))
                 {
                     do
                     {
@@ -708,7 +708,7 @@ namespace LansaLio
                         {
                             this.m_aEventSinkHelpers.RemoveAt(tmpIndex);
                             this.m_ConnectionPoint.Unadvise(tmpSink.m_dwCookie);
-                            if ((1 < tmpCountMinusOne))
+                            if ((1 < tmpCount))
                             {
                                 break;
                             }
@@ -719,7 +719,7 @@ namespace LansaLio
                         }
                         tmpIndex = (tmpIndex + 1);
                     }
-                    while ((tmpIndex < tmpCountMinusOne));
+                    while ((tmpIndex < tmpCount));
                 }
             }
         }
