@@ -166,9 +166,8 @@ namespace LansaLio
         private void Init()
         {
             UCOMIConnectionPoint tmpConnectionPoint = null;
-            // Interface id of the event interface whose connection point is requested. The bytes
-            // must match the component's event interface, or the lookup fails.
-            Guid tmpIID = new Guid(new byte[] { 0x4D, 0xC7, 0x97, 9, 0xCE, 0x3A, 0x31, 0x4F, 0x99, 0xEC, 0x47, 0xBC, 0x52, 0x5E, 0x23, 130 });
+            // Interface id of the event interface whose connection point is requested.
+            Guid tmpIID = typeof(_IAxisMediaControlEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
             this.m_ConnectionPoint = ((UCOMIConnectionPoint)(tmpConnectionPoint));
             this.m_aEventSinkHelpers = new ArrayList();
