@@ -169,7 +169,7 @@ namespace LansaLio
             // Interface id of the event interface whose connection point is requested.
             Guid tmpIID = typeof(_IAxisMediaControlEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((UCOMIConnectionPoint)(tmpConnectionPoint));
+            this.m_ConnectionPoint = tmpConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
