@@ -42,7 +42,7 @@ namespace LansaLio {
 
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("19722801-5830-4EC4-BD69-C3CF70776E0E")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable | System.Runtime.InteropServices.TypeLibTypeFlags.FDual)]
     public interface IAxisMediaControl {
         
         [System.Runtime.InteropServices.DispIdAttribute(101)]
@@ -109,7 +109,7 @@ namespace LansaLio {
     [System.Runtime.InteropServices.ComImport()]
     [System.Runtime.InteropServices.GuidAttribute("0997C74D-3ACE-4F31-99EC-47BC525E2382")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface _IAxisMediaControlEvents {
         
         [System.Runtime.InteropServices.DispIdAttribute(1)]
